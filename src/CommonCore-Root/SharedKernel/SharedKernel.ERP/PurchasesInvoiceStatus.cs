@@ -1,0 +1,7 @@
+namespace SharedKernel.ERP;
+
+public enum PurchasesInvoiceStatus
+{
+    Draft = 0,
+    Approved = 1
+}
