@@ -303,7 +303,7 @@ public enum PrivilegesGL
     BankBalancesIndicator = 23230,
     ExpensesIndicator = 23231,
     Top10CustomersIndebtedness = 23232,
-    Top10SuppliersCreditBalances = 2323
+    Top10SuppliersCreditBalances = 23233
     #endregion
 }
 
