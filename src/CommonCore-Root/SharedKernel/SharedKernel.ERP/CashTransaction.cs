@@ -1,5 +1,3 @@
-using SharedKernel.ERP;
-
 namespace SharedKernel.ERP;
   
 public enum CashTransReasonEnum

@@ -1,5 +1,3 @@
-using SharedKernel.Global;
-
 namespace SharedKernel.ERP;
 
 public enum InventoryAlarms
